@@ -14,6 +14,7 @@ public partial class phone_guide : uScriptLogic
     /// This flag starts as false whenever the object is created.
     /// </summary>
     private bool m_RegisteredForEvents;
+    public delegate void ContinueExecution();
     private phone_guide.ContinueExecution m_ContinueExecution;
     private bool m_Breakpoint;
     

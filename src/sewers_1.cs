@@ -29,6 +29,7 @@ public partial class sewers_1 : uScriptLogic
     /// same for every instance of the graph.
     /// </summary>
     private const int MaxRelayCallCount = 1000;
+    public delegate void ContinueExecution();
     private ContinueExecution m_ContinueExecution;
     /// <summary>
     /// There are three helper characters plus the player. Each slot holds one CharacterGfx at a

@@ -19,6 +19,7 @@ public partial class tutorial_take_phone : uScriptLogic
     /// Records whether event handlers have been hooked up. A fresh instance starts unregistered.
     /// </summary>
     private bool m_RegisteredForEvents = false;
+    public delegate void ContinueExecution();
     private ContinueExecution m_ContinueExecution;
     private bool m_Breakpoint = false;
     /// <summary>

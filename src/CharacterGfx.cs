@@ -1,0 +1,6 @@
+/// <summary>
+/// A game type that the graphs hold references to.
+/// </summary>
+public class CharacterGfx
+{
+}
