@@ -18,7 +18,6 @@ public class uScript_GUI
 /// <summary>
 /// The name and description under which the editor lists a graph.
 /// </summary>
-[AttributeUsage(AttributeTargets.All)]
 public class FriendlyNameAttribute : Attribute
 {
     public FriendlyNameAttribute(string name, string description)
@@ -29,7 +28,6 @@ public class FriendlyNameAttribute : Attribute
 /// <summary>
 /// The folder under which the editor lists a graph.
 /// </summary>
-[AttributeUsage(AttributeTargets.All)]
 public class NodePathAttribute : Attribute
 {
     public NodePathAttribute(string path)
